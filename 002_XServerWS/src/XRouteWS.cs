@@ -556,6 +556,118 @@ namespace XServerWS
         }
     }
 
+    public class Restriction
+    {
+        public List<PlainPoint> points = new List<PlainPoint>();
+    }
+
+    /// <summary>
+    /// Route settings read from the attributes of one root element, each optional; an empty string
+    /// gives all defaults. Each child restriction element is one blocked box made of point children.
+    /// </summary>
+    public class RouteOptions
+    {
+        public int altRoutes;
+        public bool routeDetails;
+        public bool calculateMaut;
+        public bool calculateMautInEuro;
+        public int showRouteOnMap;
+        public int distance;
+        public int optimization;
+        public bool useFerries = true;
+        public bool useMotoways = true;
+        public string speedProfile = "";
+        public List<string> excludeCountries = new List<string>();
+        public DateTime startTime = DateTime.UtcNow;
+        public bool isDestTime;
+        public bool enable_routeEditor;
+        public string reLayer = "";
+        public int PASS_VEHICLE_PARAMETERS_METHOD;
+        public int malus5 = -100;
+        public int height;
+        public int width;
+        public int trailerLength;
+        public int weight;
+        public int trailerWeight;
+        public int axleLoad;
+        public int axleCount;
+        public int emissionClass;
+        public bool ALLOW_SEGMENT_VIOLATIONS;
+        public int COST_OF_SEGMENT_VIOLATIONS;
+        public int mapVersion;
+        public string GEODATASOURCE_LAYER = "";
+        public List<Restriction> restrictions = new List<Restriction>();
+
+        private int ToInt(XmlElement root, string name, int def)
+        {
+            XmlAttribute attr = root.Attributes[name];
+            return attr == null ? def : Convert.ToInt32(attr.Value);
+        }
+        private bool ToBool(XmlElement root, string name, bool def)
+        {
+            XmlAttribute attr = root.Attributes[name];
+            return attr == null ? def : (attr.Value == "1" || attr.Value.ToLower() == "true");
+        }
+        private string ToText(XmlElement root, string name)
+        {
+            XmlAttribute attr = root.Attributes[name];
+            return attr == null ? "" : attr.Value;
+        }
+
+        public RouteOptions(string xml)
+        {
+            if (xml == "")
+                return;
+            XmlDocument doc = new XmlDocument();
+            doc.XmlResolver = null;
+            doc.LoadXml(xml);
+            XmlElement root = doc.DocumentElement;
+            altRoutes = ToInt(root, "altRoutes", 0);
+            routeDetails = ToBool(root, "routeDetails", false);
+            calculateMaut = ToBool(root, "calculateMaut", false);
+            calculateMautInEuro = ToBool(root, "calculateMautInEuro", false);
+            showRouteOnMap = ToInt(root, "showRouteOnMap", 0);
+            distance = ToInt(root, "distance", 0);
+            optimization = ToInt(root, "optimization", 0);
+            useFerries = ToBool(root, "useFerries", true);
+            useMotoways = ToBool(root, "useMotoways", true);
+            speedProfile = ToText(root, "speedProfile");
+            foreach (string c in ToText(root, "excludeCountries").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                excludeCountries.Add(c.Trim());
+            if (root.Attributes["startTime"] != null)
+                startTime = DateTime.Parse(root.Attributes["startTime"].Value, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal);
+            isDestTime = ToBool(root, "isDestTime", false);
+            enable_routeEditor = ToBool(root, "enable_routeEditor", false);
+            reLayer = ToText(root, "reLayer");
+            PASS_VEHICLE_PARAMETERS_METHOD = ToInt(root, "PASS_VEHICLE_PARAMETERS_METHOD", 0);
+            malus5 = ToInt(root, "malus5", -100);
+            height = ToInt(root, "height", 0);
+            width = ToInt(root, "width", 0);
+            trailerLength = ToInt(root, "trailerLength", 0);
+            weight = ToInt(root, "weight", 0);
+            trailerWeight = ToInt(root, "trailerWeight", 0);
+            axleLoad = ToInt(root, "axleLoad", 0);
+            axleCount = ToInt(root, "axleCount", 0);
+            emissionClass = ToInt(root, "emissionClass", 0);
+            ALLOW_SEGMENT_VIOLATIONS = ToBool(root, "ALLOW_SEGMENT_VIOLATIONS", false);
+            COST_OF_SEGMENT_VIOLATIONS = ToInt(root, "COST_OF_SEGMENT_VIOLATIONS", 0);
+            mapVersion = ToInt(root, "mapVersion", 0);
+            GEODATASOURCE_LAYER = ToText(root, "GEODATASOURCE_LAYER");
+            foreach (XmlNode box in root.SelectNodes("restriction"))
+            {
+                Restriction restriction = new Restriction();
+                foreach (XmlNode point in box.SelectNodes("point"))
+                {
+                    PlainPoint p = new PlainPoint();
+                    p.x = Convert.ToDouble(point.Attributes["x"].Value);
+                    p.y = Convert.ToDouble(point.Attributes["y"].Value);
+                    restriction.points.Add(p);
+                }
+                restrictions.Add(restriction);
+            }
+        }
+    }
+
     public class SequenceOptions
     {
         public int costDistanceKm;

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 
-using XSerwer.WebReference;
+using XServerWS.XLocateWebReference;
 
 namespace XSerwer
 {

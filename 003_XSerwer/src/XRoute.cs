@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 
-using XSerwer.WRxRoute;
+using XServerWS.XRouteWebReference;
 
 namespace XSerwer
 {
@@ -13,13 +13,13 @@ namespace XSerwer
     /// </summary>
     public class XRoute : IXRoute
     {
-        private XSerwer.WRxRoute.XRouteWSService xRoute;
+        private XServerWS.XRouteWebReference.XRouteWSService xRoute;
         private string Url = "";
         private string CoordFormat = "";
 
         public XRoute()
         {
-            xRoute = new XSerwer.WRxRoute.XRouteWSService();
+            xRoute = new XServerWS.XRouteWebReference.XRouteWSService();
         }
 
         public void SetServer(string ipAddress, int portNumber)
@@ -256,7 +256,7 @@ namespace XSerwer
             if (paramAttribut != null)
             {
                 if (paramAttribut.Value.ToString() != "")
-                    result.Add(getRoutingOption(RoutingParameter.ROUTING_RECTANGLE, paramAttribut.Value.ToString()));
+                    result.Add(getRoutingOption(RoutingParameter.ROADEDITOR_LAYERNAME, paramAttribut.Value.ToString()));
             }
             paramAttribut = paramNode.Attributes["GENERATE_EXTWAYPOINTS"];
             if (paramAttribut != null)

@@ -1,4 +1,4 @@
-namespace XSerwer.WRxRoute {
+namespace XServerWS.XRouteWebReference {
     using System.Diagnostics;
     using System.Xml.Serialization;
     
@@ -1014,6 +1014,8 @@ namespace XSerwer.WRxRoute {
         
         private string streetField;
         
+        private LineString polylineField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public UniqueGeoID[] wrappedNodes {
@@ -1090,6 +1092,17 @@ namespace XSerwer.WRxRoute {
                 this.streetField = value;
             }
         }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public LineString polyline {
+            get {
+                return this.polylineField;
+            }
+            set {
+                this.polylineField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1123,6 +1136,62 @@ namespace XSerwer.WRxRoute {
             }
             set {
                 this.radiusField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class TourPointDesc : WaypointDesc {
+        
+        private Interval[] wrappedOpeningIntervalsField;
+        
+        private bool completeServiceInIntervalsField;
+        
+        private int servicePeriodField;
+        
+        private bool useServicePeriodForRecreationField;
+
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public Interval[] wrappedOpeningIntervals {
+            get {
+                return this.wrappedOpeningIntervalsField;
+            }
+            set {
+                this.wrappedOpeningIntervalsField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool completeServiceInIntervals {
+            get {
+                return this.completeServiceInIntervalsField;
+            }
+            set {
+                this.completeServiceInIntervalsField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int servicePeriod {
+            get {
+                return this.servicePeriodField;
+            }
+            set {
+                this.servicePeriodField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool useServicePeriodForRecreation {
+            get {
+                return this.useServicePeriodForRecreationField;
+            }
+            set {
+                this.useServicePeriodForRecreationField = value;
             }
         }
     }
