@@ -34,12 +34,17 @@ namespace XServerStub
 
         public string BaseUrl { get; private set; }
 
+        public MapService map;
+
         public StubServer(int port)
         {
             BaseUrl = string.Format("http://127.0.0.1:{0}/", port);
             listener.Prefixes.Add(BaseUrl);
             Places places = Places.Load(Path.Combine(Path.GetDirectoryName(typeof(StubServer).Assembly.Location), "places.txt"));
             Register("/xlocate/ws/XLocate", typeof(XServerWS.XLocateWebReference.XLocateWSService), new LocateService(places));
+            Register("/xroute/ws/XRoute", typeof(XServerWS.XRouteWebReference.XRouteWSService), new RouteService(places));
+            map = new MapService(this);
+            Register("/xmap/ws/XMap", typeof(XServerWS.XMapWebReference.XMapWSService), map);
             Register("/xsequence/ws/XSequence", typeof(XServerWS.XSequenceWebReference.XSequenceWSService), new SequenceService());
         }
 
