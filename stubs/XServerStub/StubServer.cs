@@ -40,7 +40,7 @@ namespace XServerStub
         {
             BaseUrl = string.Format("http://127.0.0.1:{0}/", port);
             listener.Prefixes.Add(BaseUrl);
-            Places places = Places.Load(Path.Combine(Path.GetDirectoryName(typeof(StubServer).Assembly.Location), "places.txt"));
+            Places places = Places.Load(Path.Combine(Path.GetDirectoryName(new Uri(typeof(StubServer).Assembly.CodeBase).LocalPath), "places.txt"));
             Register("/xlocate/ws/XLocate", typeof(XServerWS.XLocateWebReference.XLocateWSService), new LocateService(places));
             Register("/xroute/ws/XRoute", typeof(XServerWS.XRouteWebReference.XRouteWSService), new RouteService(places));
             map = new MapService(this);
