@@ -170,8 +170,7 @@ namespace XServer_lib
       return xLocate.GetLastError();
     }
     /// <summary>
-    /// Values are inserted unescaped. ConvertXML is not applied here, so a street containing
-    /// "&amp;" or '"' ends up in the text as is.
+    /// Text values go through ConvertXML, so a street containing "&amp;" or '"' stays valid XML.
     /// </summary>
     public string XLocate_FindAddress(string county, string postCode, string city, string street, string number)
     {
@@ -181,13 +180,13 @@ namespace XServer_lib
       {
         XLocateWebReference.ResultAddress address = xLocateResult.wrappedResultList[i];
         result += String.Format("<address country=\"{0}\" state=\"{1}\" postCode=\"{2}\" city=\"{3}\" city2=\"{4}\" street=\"{5}\" number=\"{6}\" xmerc=\"{7}\" ymerc=\"{8}\" totalScore=\"{9}\" detailLevel=\"{10}\"/>\n",
-           address.country,
-           address.state,
-           address.postCode,
-           address.city,
-           address.city2,
-           address.street,
-           address.houseNumber,
+           ConvertXML(address.country ?? ""),
+           ConvertXML(address.state ?? ""),
+           ConvertXML(address.postCode ?? ""),
+           ConvertXML(address.city ?? ""),
+           ConvertXML(address.city2 ?? ""),
+           ConvertXML(address.street ?? ""),
+           ConvertXML(address.houseNumber ?? ""),
            address.coordinates.point.x,
            address.coordinates.point.y,
            address.totalScore,
@@ -204,13 +203,13 @@ namespace XServer_lib
       {
         XLocateWebReference.ResultAddress address = xLocateResult.wrappedResultList[i];
         result += String.Format("<address country=\"{0}\" state=\"{1}\" postCode=\"{2}\" city=\"{3}\" city2=\"{4}\" street=\"{5}\" number=\"{6}\" xmerc=\"{7}\" ymerc=\"{8}\"/>\n",
-           address.country,
-           address.state,
-           address.postCode,
-           address.city,
-           address.city2,
-           address.street,
-           address.houseNumber,
+           ConvertXML(address.country ?? ""),
+           ConvertXML(address.state ?? ""),
+           ConvertXML(address.postCode ?? ""),
+           ConvertXML(address.city ?? ""),
+           ConvertXML(address.city2 ?? ""),
+           ConvertXML(address.street ?? ""),
+           ConvertXML(address.houseNumber ?? ""),
            address.coordinates.point.x,
            address.coordinates.point.y);
       }

@@ -304,8 +304,8 @@ namespace XServerWS
         }
 
         /// <summary>
-        /// Builds routeLayer from the shown routes, keeping only points inside the rectangle. Here
-        /// top is the larger y value, so the test reads y &lt;= top and y &gt;= bottom.
+        /// Builds routeLayer from the shown routes, keeping only the segments that pass through the
+        /// rectangle. Here top is the larger y value.
         /// </summary>
         public void CreateRouteLayer(RectDouble rectangle)
         {
@@ -316,35 +316,43 @@ namespace XServerWS
                 // Assumes routeShow has an entry for every route line, which ShowRoute guarantees.
                 if (routeShow[k] == 1)
                 {
-                    List<XMapWebReference.PlainPoint> points = new List<XMapWebReference.PlainPoint>();
-                    for (int j = 0; j < routeLines[k].lineString.wrappedPoints.Length; j++)
+                    List<List<XMapWebReference.PlainPoint>> parts = new List<List<XMapWebReference.PlainPoint>>();
+                    XRouteWebReference.PlainPoint[] route = routeLines[k].lineString.wrappedPoints;
+                    for (int j = 0; j < route.Length; j++)
                     {
-                        XRouteWebReference.PlainPoint point = routeLines[k].lineString.wrappedPoints[j];
-                        if (point.x >= rectangle.left && point.x <= rectangle.right &&
-                            point.y <= rectangle.top && point.y >= rectangle.bottom)
+                        XRouteWebReference.PlainPoint point = route[j];
+                        // A point is kept when the segment to it or from it passes through the
+                        // rectangle. After a stretch outside, a kept point begins a new part, so
+                        // no straight line joins where the route left and where it came back.
+                        bool before = j > 0 && Crosses(route[j - 1], point, rectangle);
+                        if (before || (j + 1 < route.Length && Crosses(point, route[j + 1], rectangle)))
                         {
+                            if (!before)
+                            {
+                                parts.Add(new List<XMapWebReference.PlainPoint>());
+                            }
                             XMapWebReference.PlainPoint pp = new XMapWebReference.PlainPoint();
                             pp.x = point.x;
                             pp.y = point.y;
-                            points.Add(pp);
+                            parts[parts.Count - 1].Add(pp);
                             total++;
                         }
                     }
 
-                    XMapWebReference.PlainLineString ppls = new XMapWebReference.PlainLineString();
-                    ppls.wrappedPoints = points.ToArray();
-
-                    // A single point cannot make a line, so a route with fewer than two points
-                    // inside the rectangle is skipped.
-                    if (ppls.wrappedPoints.Length > 1)
+                    // Every part holds a whole segment, so it has at least two points. A route
+                    // that never passes through the rectangle is skipped.
+                    if (parts.Count > 0)
                     {
-                        XMapWebReference.LineString ls = new XMapWebReference.LineString();
-                        ls.lineString = ppls;
-
                         //Lines
                         XMapWebReference.Lines xlines = new XMapWebReference.Lines();
                         Lines.Add(xlines);
-                        xlines.wrappedLines = new XMapWebReference.LineString[] { ls };
+                        xlines.wrappedLines = new XMapWebReference.LineString[parts.Count];
+                        for (int p = 0; p < parts.Count; p++)
+                        {
+                            xlines.wrappedLines[p] = new XMapWebReference.LineString();
+                            xlines.wrappedLines[p].lineString = new XMapWebReference.PlainLineString();
+                            xlines.wrappedLines[p].lineString.wrappedPoints = parts[p].ToArray();
+                        }
                         xlines.options = new XMapWebReference.LineOptions();
                         xlines.options.mainLine = new XMapWebReference.LinePartOptions();
                         xlines.options.mainLine.visible = true;
@@ -376,6 +384,33 @@ namespace XServerWS
             if (total > 0) routeLayer.wrappedLines = Lines.ToArray();
             routeLayer.drawPriority = 100;
             routeLayer.centerObjects = false;
+        }
+
+        /// <summary>
+        /// True when the segment from a to b touches the rectangle: the segment is clipped to each
+        /// edge in turn, and some part of it must be left.
+        /// </summary>
+        private static bool Crosses(XRouteWebReference.PlainPoint a, XRouteWebReference.PlainPoint b, RectDouble rectangle)
+        {
+            double[] p = { a.x - b.x, b.x - a.x, a.y - b.y, b.y - a.y };
+            double[] q = { a.x - rectangle.left, rectangle.right - a.x, a.y - rectangle.bottom, rectangle.top - a.y };
+            double from = 0, to = 1;
+            for (int i = 0; i < 4; i++)
+            {
+                if (p[i] == 0)
+                {
+                    if (q[i] < 0) return false;
+                }
+                else if (p[i] < 0)
+                {
+                    from = Math.Max(from, q[i] / p[i]);
+                }
+                else
+                {
+                    to = Math.Min(to, q[i] / p[i]);
+                }
+            }
+            return from <= to;
         }
     }
 }

@@ -495,10 +495,10 @@ namespace XServerWS
                     if (q > 0)
                     {
                         
-                        // Entries are appended to exc and never removed, so earlier routes pile up
-                        // again on each pass. With altRoutes = 2, pass 1 adds route 0, and pass 2
-                        // adds routes 0 and 1, giving route 0 twice.
-                        for (int i = 0; i < q; i++)
+                        // Entries are appended to exc and never removed, so each pass adds only
+                        // the route found just before it. With altRoutes = 2, pass 1 adds route 0,
+                        // and pass 2 adds route 1.
+                        for (int i = q - 1; i < q; i++)
                         {
                             XServerWS.XRouteWebReference.ExceptionPath e = new XServerWS.XRouteWebReference.ExceptionPath();
                             exc.Add(e);

@@ -76,9 +76,9 @@ namespace XSerwer
                 result[i].wrappedCoords[0].point = new PlainPoint();
 
                 if (trasa.ChildNodes[i].Attributes["X"] != null)
-                    result[i].wrappedCoords[0].point.x = Convert.ToDouble(trasa.ChildNodes[i].Attributes["X"].Value.ToString());
+                    result[i].wrappedCoords[0].point.x = Convert.ToDouble(trasa.ChildNodes[i].Attributes["X"].Value.ToString(), System.Globalization.CultureInfo.InvariantCulture);
                 if (trasa.ChildNodes[i].Attributes["Y"] != null)
-                    result[i].wrappedCoords[0].point.y = Convert.ToDouble(trasa.ChildNodes[i].Attributes["Y"].Value.ToString());
+                    result[i].wrappedCoords[0].point.y = Convert.ToDouble(trasa.ChildNodes[i].Attributes["Y"].Value.ToString(), System.Globalization.CultureInfo.InvariantCulture);
 
                 // Every waypoint gets the same fixed linking mode. The string must match a
                 // LinkType member name, or Enum.Parse throws.
@@ -372,8 +372,9 @@ namespace XSerwer
             }
             catch(System.Web.Services.Protocols.SoapException ex)
             {
-                // A SOAP fault returns the fault's detail XML rather than its message.
-                return '-' + ex.Detail.InnerXml;
+                // A SOAP fault returns the fault's detail XML rather than its message, or the
+                // message when the fault has no detail.
+                return '-' + (ex.Detail == null ? ex.Message : ex.Detail.InnerXml);
             }
             catch(Exception ex)
             {

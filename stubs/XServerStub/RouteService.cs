@@ -16,6 +16,12 @@ namespace XServerStub
 
         private Places places;
 
+        /// <summary>
+        /// The routing options of the last route, so a test can see what was asked. They are not
+        /// applied: the stand-in has no road network.
+        /// </summary>
+        public RoutingOption[] lastOptions;
+
         public RouteService(Places places)
         {
             this.places = places;
@@ -178,6 +184,7 @@ namespace XServerStub
 
         public Route calculateRoute(WaypointDesc[] waypoints, RoutingOption[] options, ExceptionPath[] exceptionPaths, ResultListOptions details, CallerContext callerContext)
         {
+            lastOptions = options;
             return Build(Trace(waypoints, exceptionPaths, callerContext), details);
         }
 

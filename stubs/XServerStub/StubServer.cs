@@ -35,6 +35,7 @@ namespace XServerStub
         public string BaseUrl { get; private set; }
 
         public MapService map;
+        public RouteService route;
 
         public StubServer(int port)
         {
@@ -42,7 +43,8 @@ namespace XServerStub
             listener.Prefixes.Add(BaseUrl);
             Places places = Places.Load(Path.Combine(Path.GetDirectoryName(new Uri(typeof(StubServer).Assembly.CodeBase).LocalPath), "places.txt"));
             Register("/xlocate/ws/XLocate", typeof(XServerWS.XLocateWebReference.XLocateWSService), new LocateService(places));
-            Register("/xroute/ws/XRoute", typeof(XServerWS.XRouteWebReference.XRouteWSService), new RouteService(places));
+            route = new RouteService(places);
+            Register("/xroute/ws/XRoute", typeof(XServerWS.XRouteWebReference.XRouteWSService), route);
             map = new MapService(this);
             Register("/xmap/ws/XMap", typeof(XServerWS.XMapWebReference.XMapWSService), map);
             Register("/xsequence/ws/XSequence", typeof(XServerWS.XSequenceWebReference.XSequenceWSService), new SequenceService());

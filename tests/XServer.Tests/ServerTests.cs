@@ -1,8 +1,10 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Globalization;
 using System.Linq;
 using System.Net;
+using System.Threading;
 using System.Xml;
 using XServerWS.XMapWebReference;
 using Xunit;
@@ -54,7 +56,9 @@ namespace XServer.Tests
             Assert.True(int.Parse(address.GetAttribute("totalScore")) < 100);
 
             found = Xml(Lib().XLocate_FindAddress("DE", "", "", "", ""));
-            Assert.Equal(4, found.ChildNodes.Count);
+            Assert.Equal(5, found.ChildNodes.Count);
+            address = (XmlElement)Xml(Lib().XLocate_FindAddress("DE", "", "Hamburg", "", "")).FirstChild;
+            Assert.Equal("Bei den Mühren & Zippelhaus", address.GetAttribute("street"));
             Assert.Equal(0, Xml(Lib().XLocate_FindAddress("PL", "", "Berlin", "", "")).ChildNodes.Count);
         }
 
@@ -64,6 +68,8 @@ namespace XServer.Tests
             XmlElement address = (XmlElement)Xml(Lib().XLocate_FindLocation(1491124, 6886985)).FirstChild;
             Assert.Equal("Berlin", address.GetAttribute("city"));
             Assert.Equal("Unter den Linden", address.GetAttribute("street"));
+            address = (XmlElement)Xml(Lib().XLocate_FindLocation(1111226, 7076711)).FirstChild;
+            Assert.Equal("Bei den Mühren & Zippelhaus", address.GetAttribute("street"));
         }
 
         [Fact]
@@ -101,13 +107,16 @@ namespace XServer.Tests
             string twoPoints = "<points><p lon=\"2336640\" lat=\"6846290\"/><p lon=\"2216927\" lat=\"6449743\"/></points>";
             XServer_lib.XServer_lib lib = Lib();
             XServer_lib.MapRect rect = new XServer_lib.MapRect { left = 2230000, top = 6680000, right = 2330000, bottom = 6620000 };
+            Func<int> pointsInBox = () => (stub.Server.map.lastLayers.OfType<CustomLayer>().Single().wrappedLines ?? new Lines[0])
+                .SelectMany(l => l.wrappedLines).SelectMany(l => l.lineString.wrappedPoints)
+                .Count(p => p.x > rect.left && p.x < rect.right && p.y < rect.top && p.y > rect.bottom);
             lib.XRoute_CalculateRoute(twoPoints, "<options showRouteOnMap=\"1\"/>");
             lib.XMap_RenderByRect(60, 100, rect);
-            Assert.NotNull(stub.Server.map.lastLayers.OfType<CustomLayer>().Single().wrappedLines);
+            Assert.True(pointsInBox() > 0);
 
             XmlElement route = (XmlElement)Xml(lib.XRoute_CalculateRoute(twoPoints, box.Replace("<options>", "<options showRouteOnMap=\"1\">"))).FirstChild;
             lib.XMap_RenderByRect(60, 100, rect);
-            Assert.Null(stub.Server.map.lastLayers.OfType<CustomLayer>().Single().wrappedLines);
+            Assert.Equal(0, pointsInBox());
             int straight = int.Parse(((XmlElement)Xml(lib.XRoute_CalculateRouteInfo(twoPoints)).FirstChild).GetAttribute("distance"));
             Assert.True(int.Parse(route.GetAttribute("distance")) > straight);
         }
@@ -149,6 +158,18 @@ namespace XServer.Tests
             lib.XMap_ClearRoute();
             lib.XMap_RenderByRect(100, 60, asked);
             Assert.Null(stub.Server.map.lastLayers.OfType<CustomLayer>().Single().wrappedLines);
+
+            // Łódź lies west of the band: the route leaves it and comes back as two parts, each
+            // with the segment that crosses the edge.
+            lib.XRoute_CalculateRoute(Points, "<options showRouteOnMap=\"1\"/>");
+            lib.XMap_RenderByRect(100, 60, new XServer_lib.MapRect { left = 2200000, top = 6900000, right = 2400000, bottom = 6400000 });
+            LineString[] parts = stub.Server.map.lastLayers.OfType<CustomLayer>().Single().wrappedLines[0].wrappedLines;
+            Assert.Equal(2, parts.Length);
+            Assert.True(parts[0].lineString.wrappedPoints.Last().x < 2200000);
+            Assert.True(parts[1].lineString.wrappedPoints.First().x < 2200000);
+            // A band narrower than one segment holds no route point, yet the segment crosses it.
+            lib.XMap_RenderByRect(100, 60, new XServer_lib.MapRect { left = 2251000, top = 6900000, right = 2266000, bottom = 6400000 });
+            Assert.Equal(2, stub.Server.map.lastLayers.OfType<CustomLayer>().Single().wrappedLines[0].wrappedLines[0].lineString.wrappedPoints.Length);
         }
 
         [Fact]
@@ -217,8 +238,20 @@ namespace XServer.Tests
             route.SetServer(StubFixture.Host, stub.Port);
             Assert.Equal("-<error>unsupported coordinate format PTV_SMARTUNITS</error>", route.CalculateRoute(trasa, "<PARAMS/>"));
             route.SetCoordFormat("OG_GEODECIMAL");
-            string[] lines = route.CalculateRoute(trasa, "<PARAMS ROADEDITOR_LAYERNAME=\"re\"/>").Split('\n');
+            // Dot decimals are read the same on a host whose culture writes a comma.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
+            string[] lines;
+            try
+            {
+                lines = route.CalculateRoute(trasa, "<PARAMS ROADEDITOR_LAYERNAME=\"re\"/>").Split('\n');
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
             Assert.Equal(4, lines.Length);
+            Assert.Contains(stub.Server.route.lastOptions, o => o.parameter == XServerWS.XRouteWebReference.RoutingParameter.ROADEDITOR_LAYERNAME && o.value == "re");
             Assert.InRange(int.Parse(lines[0]), 270000, 290000);
             Assert.StartsWith("LINESTRING (13.3777 52.5163, ", lines[3]);
             Assert.EndsWith(", 14.4213 50.0875)", lines[3]);

@@ -351,7 +351,7 @@ namespace XServerWS.XRouteWebReference {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public NetworkClass nC {
+        public NetworkClass nc {
             get {
                 return this.ncField;
             }
