@@ -318,14 +318,16 @@ namespace XServerWS
                 {
                     List<List<XMapWebReference.PlainPoint>> parts = new List<List<XMapWebReference.PlainPoint>>();
                     XRouteWebReference.PlainPoint[] route = routeLines[k].lineString.wrappedPoints;
+                    bool before = false;
                     for (int j = 0; j < route.Length; j++)
                     {
                         XRouteWebReference.PlainPoint point = route[j];
                         // A point is kept when the segment to it or from it passes through the
                         // rectangle. After a stretch outside, a kept point begins a new part, so
                         // no straight line joins where the route left and where it came back.
-                        bool before = j > 0 && Crosses(route[j - 1], point, rectangle);
-                        if (before || (j + 1 < route.Length && Crosses(point, route[j + 1], rectangle)))
+                        // Each segment is tested once: its result is the next point's "before".
+                        bool after = j + 1 < route.Length && Crosses(point, route[j + 1], rectangle);
+                        if (before || after)
                         {
                             if (!before)
                             {
@@ -337,6 +339,7 @@ namespace XServerWS
                             parts[parts.Count - 1].Add(pp);
                             total++;
                         }
+                        before = after;
                     }
 
                     // Every part holds a whole segment, so it has at least two points. A route
