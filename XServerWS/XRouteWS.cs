@@ -73,7 +73,7 @@ namespace XServerWS
                     points[i].wrappedCoords[0].point = new XServerWS.XRouteWebReference.PlainPoint();
                     points[i].wrappedCoords[0].point.x = Convert.ToDouble(sPlace.ChildNodes[i].Attributes["lon"].Value.ToString());
                     points[i].wrappedCoords[0].point.y = Convert.ToDouble(sPlace.ChildNodes[i].Attributes["lat"].Value.ToString());
-                    points[i].linkType = (XServerWS.XRouteWebReference.LinkType)Enum.Parse(typeof(XServerWS.XRouteWebReference.LinkType), "AUTO_LINKING");
+                    points[i].linkType = XServerWS.XRouteWebReference.LinkType.AUTO_LINKING;
                     // Every point gets the same fuzzy radius, taken from routeOptions.distance.
                     points[i].fuzzyRadius = routeOptions.distance;
                 
@@ -85,8 +85,7 @@ namespace XServerWS
         public RouteInfo CalculateRouteInfo(WaypointDesc[] wayPoints)
         {
 
-            RouteInfo info = wsRoute.calculateRouteInfo(wayPoints, null, null, null);
-            return info;
+            return wsRoute.calculateRouteInfo(wayPoints, null, null, null);
         }
 
         public List<MyExtendedRoute> CalculateRoute(WaypointDesc[] wayPoints, RouteOptions routeOptions)
@@ -96,7 +95,7 @@ namespace XServerWS
 
            // Vehicle limits for the road editor as comma-separated KEY=value pairs. MAX_WEIGHT is
            // the sum of weight and trailerWeight; for example, 18 and 22 give MAX_WEIGHT=40.
-           string a = "MAX_HEIGHT=" + routeOptions.height.ToString() + ",MAX_WIDTH="+routeOptions.width.ToString()+",MAX_LENGTH="+routeOptions.trailerLength.ToString()+",MAX_WEIGHT="+(routeOptions.weight + routeOptions.trailerWeight).ToString()+",MAX_AXLE_LOAD="+routeOptions.axleLoad.ToString();
+           string roadEditorLimits = "MAX_HEIGHT=" + routeOptions.height.ToString() + ",MAX_WIDTH="+routeOptions.width.ToString()+",MAX_LENGTH="+routeOptions.trailerLength.ToString()+",MAX_WEIGHT="+(routeOptions.weight + routeOptions.trailerWeight).ToString()+",MAX_AXLE_LOAD="+routeOptions.axleLoad.ToString();
            XServerWS.XRouteWebReference.RoutingOption RoutingOption_RouteLanguage = new XServerWS.XRouteWebReference.RoutingOption();
            RoutingOption_RouteLanguage.parameter = XServerWS.XRouteWebReference.RoutingParameter.ROUTE_LANGUAGE;
            RoutingOption_RouteLanguage.value = "EN";
@@ -105,13 +104,13 @@ namespace XServerWS
            RoutingOption_RouteEditor.parameter = XServerWS.XRouteWebReference.RoutingParameter.ENABLE_ROADEDITOR;
            RoutingOption_RouteEditor.value = "true";
 
-           XServerWS.XRouteWebReference.RoutingOption RoutingOption_AddOption = new XServerWS.XRouteWebReference.RoutingOption();
-           RoutingOption_AddOption.parameter = XServerWS.XRouteWebReference.RoutingParameter.ROADEDITOR_LAYERNAME;
-           RoutingOption_AddOption.value = routeOptions.reLayer;
+           XServerWS.XRouteWebReference.RoutingOption RoutingOption_LayerName = new XServerWS.XRouteWebReference.RoutingOption();
+           RoutingOption_LayerName.parameter = XServerWS.XRouteWebReference.RoutingParameter.ROADEDITOR_LAYERNAME;
+           RoutingOption_LayerName.value = routeOptions.reLayer;
 
-           XServerWS.XRouteWebReference.RoutingOption RoutingOption_Options = new XServerWS.XRouteWebReference.RoutingOption();
-           RoutingOption_Options.parameter = XServerWS.XRouteWebReference.RoutingParameter.ROADEDITOR_ADDITIONAL_OPTIONS;
-           RoutingOption_Options.value = a;
+           XServerWS.XRouteWebReference.RoutingOption RoutingOption_AdditionalOptions = new XServerWS.XRouteWebReference.RoutingOption();
+           RoutingOption_AdditionalOptions.parameter = XServerWS.XRouteWebReference.RoutingParameter.ROADEDITOR_ADDITIONAL_OPTIONS;
+           RoutingOption_AdditionalOptions.value = roadEditorLimits;
 
            XServerWS.XRouteWebReference.RoutingOption RoutingOption_Optimization = new XServerWS.XRouteWebReference.RoutingOption();
            RoutingOption_Optimization.parameter = XServerWS.XRouteWebReference.RoutingParameter.OPTIMIZATION;
@@ -247,14 +246,14 @@ namespace XServerWS
                 {
                     if (RoutingOption_Malus5 != null)
                         listRoutingOption.Add(RoutingOption_Malus5);
-                    listRoutingOption.Add(RoutingOption_Options);
+                    listRoutingOption.Add(RoutingOption_AdditionalOptions);
                 }
                 // The road-editor enable and layer-name options are sent only when a layer is
                 // named.
                 if (routeOptions.reLayer != "")
                 {
                     listRoutingOption.Add(RoutingOption_RouteEditor);
-                    listRoutingOption.Add(RoutingOption_AddOption);
+                    listRoutingOption.Add(RoutingOption_LayerName);
                 }
             }
             
@@ -341,22 +340,22 @@ namespace XServerWS
                     listVehicleOption.Add(vehicleOption_WeightTotal);
                 }
 
-                XServerWS.XRouteWebReference.VehicleOption vehicleOption_AxelLoad = null;
+                XServerWS.XRouteWebReference.VehicleOption vehicleOption_AxleLoad = null;
                 if (routeOptions.axleLoad>0)
                 {
-                    vehicleOption_AxelLoad = new XServerWS.XRouteWebReference.VehicleOption();
-                    vehicleOption_AxelLoad.parameter = XServerWS.XRouteWebReference.VehicleParameter.AXLE_WEIGHT;
-                    vehicleOption_AxelLoad.value = routeOptions.axleLoad.ToString();
-                    listVehicleOption.Add(vehicleOption_AxelLoad);
+                    vehicleOption_AxleLoad = new XServerWS.XRouteWebReference.VehicleOption();
+                    vehicleOption_AxleLoad.parameter = XServerWS.XRouteWebReference.VehicleParameter.AXLE_WEIGHT;
+                    vehicleOption_AxleLoad.value = routeOptions.axleLoad.ToString();
+                    listVehicleOption.Add(vehicleOption_AxleLoad);
                 }
 
-                XServerWS.XRouteWebReference.VehicleOption vehicleOption_AxelCount = null;
+                XServerWS.XRouteWebReference.VehicleOption vehicleOption_AxleCount = null;
                 if (routeOptions.axleCount > 0)
                 {
-                    vehicleOption_AxelCount = new XServerWS.XRouteWebReference.VehicleOption();
-                    vehicleOption_AxelCount.parameter = XServerWS.XRouteWebReference.VehicleParameter.NUMBER_OF_AXLES;
-                    vehicleOption_AxelCount.value = routeOptions.axleCount.ToString();
-                    listVehicleOption.Add(vehicleOption_AxelCount);
+                    vehicleOption_AxleCount = new XServerWS.XRouteWebReference.VehicleOption();
+                    vehicleOption_AxleCount.parameter = XServerWS.XRouteWebReference.VehicleParameter.NUMBER_OF_AXLES;
+                    vehicleOption_AxleCount.value = routeOptions.axleCount.ToString();
+                    listVehicleOption.Add(vehicleOption_AxleCount);
                 }
 
                 XServerWS.XRouteWebReference.VehicleOption vehicleOption_Emission = new XServerWS.XRouteWebReference.VehicleOption();
@@ -369,15 +368,15 @@ namespace XServerWS
             }
 
             
-            string callcontext = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<Profile>\n" +
+            string profileTemplate = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<Profile>\n" +
 "    <Routing majorVersion=\"2\" minorVersion=\"0\">\n" +
 "        <Course>\n" +
 "            <AdditionalDataRules enabled=\"true\" layerName=\"ROADEDITOR_LAYERNAME\">\n" +
 "                <Legacy enabled=\"true\">\n";
             if (routeOptions.malus5 > -100) {
-                callcontext += "                     <KeyValue enabled=\"true\" key=\"OptMalus5\"   malus=\"OPT_MALUS_5\"/>\n";
+                profileTemplate += "                     <KeyValue enabled=\"true\" key=\"OptMalus5\"   malus=\"OPT_MALUS_5\"/>\n";
             }
-            callcontext += "                     <KeyValue enabled=\"true\" key=\"MaxHeight\"   malus=\"2501\" threshold=\"0\">MAX_HEIGHT</KeyValue>\n" +
+            profileTemplate += "                     <KeyValue enabled=\"true\" key=\"MaxHeight\"   malus=\"2501\" threshold=\"0\">MAX_HEIGHT</KeyValue>\n" +
 "                     <KeyValue enabled=\"true\" key=\"MaxWidth\"    malus=\"2501\" threshold=\"0\">MAX_WIDTH</KeyValue>\n" +
 "                     <KeyValue enabled=\"true\" key=\"MaxLength\"   malus=\"2501\" threshold=\"0\">MAX_LENGTH</KeyValue>\n" +
 "                     <KeyValue enabled=\"true\" key=\"MaxWeight\"   malus=\"2501\" threshold=\"0\">MAX_WEIGHT</KeyValue>\n" +
@@ -391,12 +390,12 @@ namespace XServerWS
             // The placeholders are swapped in after the template is built. MAX_WEIGHT and
             // MAX_WIDTH do not overlap other placeholder names, so the order of the replacements
             // does not matter.
-            string callcontext1 = callcontext.Replace("ROADEDITOR_LAYERNAME", routeOptions.reLayer);
-            callcontext1 = callcontext1.Replace("MAX_HEIGHT", routeOptions.height.ToString());
-            callcontext1 = callcontext1.Replace("MAX_WIDTH", routeOptions.width.ToString());
-            callcontext1 = callcontext1.Replace("MAX_LENGTH", routeOptions.trailerLength.ToString());
-            callcontext1 = callcontext1.Replace("MAX_WEIGHT", (routeOptions.weight + routeOptions.trailerWeight).ToString());
-            callcontext1 = callcontext1.Replace("MAX_AXLE_LOAD", routeOptions.axleLoad.ToString());
+            string profileSnippet = profileTemplate.Replace("ROADEDITOR_LAYERNAME", routeOptions.reLayer);
+            profileSnippet = profileSnippet.Replace("MAX_HEIGHT", routeOptions.height.ToString());
+            profileSnippet = profileSnippet.Replace("MAX_WIDTH", routeOptions.width.ToString());
+            profileSnippet = profileSnippet.Replace("MAX_LENGTH", routeOptions.trailerLength.ToString());
+            profileSnippet = profileSnippet.Replace("MAX_WEIGHT", (routeOptions.weight + routeOptions.trailerWeight).ToString());
+            profileSnippet = profileSnippet.Replace("MAX_AXLE_LOAD", routeOptions.axleLoad.ToString());
             
             List<XServerWS.XRouteWebReference.CallerContextProperty> listPro = new List<XServerWS.XRouteWebReference.CallerContextProperty>();
 
@@ -408,27 +407,27 @@ namespace XServerWS
             proCoordFormat.key = "CoordFormat";
             proCoordFormat.value = "PTV_MERCATOR";
 
-            XServerWS.XRouteWebReference.CallerContextProperty proCountry = new XServerWS.XRouteWebReference.CallerContextProperty();
-            proCountry.key = "ProfileXMLSnippet";
-            proCountry.value = callcontext1;
+            XServerWS.XRouteWebReference.CallerContextProperty proProfile = new XServerWS.XRouteWebReference.CallerContextProperty();
+            proProfile.key = "ProfileXMLSnippet";
+            proProfile.value = profileSnippet;
 
             listPro.Add(proGeometry);
             listPro.Add(proCoordFormat);
             if (routeOptions.enable_routeEditor && routeOptions.PASS_VEHICLE_PARAMETERS_METHOD == 1)
             {
-                listPro.Add(proCountry);
+                listPro.Add(proProfile);
             }
             
             
             XServerWS.XRouteWebReference.CallerContext callerContext = new XServerWS.XRouteWebReference.CallerContext();
             callerContext.wrappedProperties = listPro.ToArray();
             
-            List<XServerWS.XRouteWebReference.ExceptionPath> exc = new List<XServerWS.XRouteWebReference.ExceptionPath>();
-            List<XServerWS.XRouteWebReference.ExceptionPath> ex = new List<XServerWS.XRouteWebReference.ExceptionPath>();
+            List<XServerWS.XRouteWebReference.ExceptionPath> exceptionPaths = new List<XServerWS.XRouteWebReference.ExceptionPath>();
+            List<XServerWS.XRouteWebReference.ExceptionPath> restrictionPaths = new List<XServerWS.XRouteWebReference.ExceptionPath>();
             for (int i = 0; i < routeOptions.restrictions.Count; i++)
             {
                 XServerWS.XRouteWebReference.ExceptionPath e = new XServerWS.XRouteWebReference.ExceptionPath();
-                ex.Add(e);
+                restrictionPaths.Add(e);
                 e.polyline = new XServerWS.XRouteWebReference.LineString();
                 e.polyline.lineString = new XServerWS.XRouteWebReference.PlainLineString();
                 e.polyline.lineString.wrappedPoints = routeOptions.restrictions[i].points.ToArray();
@@ -440,11 +439,12 @@ namespace XServerWS
             // Blocked areas are handled by repeated routing: the route is calculated, and if it
             // still crosses a blocked box, its own path is added as an exception with malus 2500
             // and the route is calculated again.
-            if (ex.Count>0)
+            if (restrictionPaths.Count>0)
             {
-                // Only the first c entries of ex are the blocked-area polylines. Paths appended
-                // later by the loop carry no polyline, so IsRestriction must never index past c.
-                int c = ex.Count;
+                // Only the first restrictionCount entries of restrictionPaths are the blocked-area
+                // polylines. Paths appended later by the loop carry no polyline, so IsRestriction
+                // must never index past restrictionCount.
+                int restrictionCount = restrictionPaths.Count;
                 // Detail output is switched off during the retry loop because only the polygon and
                 // binary path are needed there. It is restored afterwards only when routeDetails
                 // is set.
@@ -454,26 +454,26 @@ namespace XServerWS
                 ResultListOptions.detailLevel = XServerWS.XRouteWebReference.DetailLevel.STANDARD;
 
                 XServerWS.XRouteWebReference.ExtendedRoute route1=null;
-                bool BFIsRestriction = false;
+                bool crossesRestriction = false;
                 int count = 0;
                 // The loop makes at most 30 calls. If the route still crosses a blocked box after
                 // the 30th call, the last result is used anyway, without further notice.
                 do
                 {
                 count++;
-                route1 = wsRoute.calculateExtendedRoute(wayPoints, arrayRoutingOption, ex.ToArray(), ResultListOptions, countryInfoVehicleOptions, callerContext);
-                BFIsRestriction = IsRestriction(route1, ex, c);
-                    if (BFIsRestriction)
+                route1 = wsRoute.calculateExtendedRoute(wayPoints, arrayRoutingOption, restrictionPaths.ToArray(), ResultListOptions, countryInfoVehicleOptions, callerContext);
+                crossesRestriction = IsRestriction(route1, restrictionPaths, restrictionCount);
+                    if (crossesRestriction)
                     {
                         XServerWS.XRouteWebReference.ExceptionPath e = new XServerWS.XRouteWebReference.ExceptionPath();
-                        // Each rejected path goes into exc as well as ex, so the main and
-                        // alternative routes below also avoid it.
-                        exc.Add(e);
-                        ex.Add(e);
+                        // Each rejected path goes into exceptionPaths as well as restrictionPaths,
+                        // so the main and alternative routes below also avoid it.
+                        exceptionPaths.Add(e);
+                        restrictionPaths.Add(e);
                         e.binaryPathDesc = route1.route.binaryPathDesc;
                         e.relMalus = 2500;
                     }
-                }while(BFIsRestriction && count<30);
+                }while(crossesRestriction && count<30);
                 
                 if (routeOptions.routeDetails)
                 {
@@ -495,13 +495,13 @@ namespace XServerWS
                     if (q > 0)
                     {
                         
-                        // Entries are appended to exc and never removed, so each pass adds only
-                        // the route found just before it. With altRoutes = 2, pass 1 adds route 0,
-                        // and pass 2 adds route 1.
+                        // Entries are appended to exceptionPaths and never removed, so each pass
+                        // adds only the route found just before it. With altRoutes = 2, pass 1
+                        // adds route 0, and pass 2 adds route 1.
                         for (int i = q - 1; i < q; i++)
                         {
                             XServerWS.XRouteWebReference.ExceptionPath e = new XServerWS.XRouteWebReference.ExceptionPath();
-                            exc.Add(e);
+                            exceptionPaths.Add(e);
                             e.binaryPathDesc = list_route[i].route.route.binaryPathDesc;
                             e.relMalus = 2500;
                         }
@@ -509,9 +509,9 @@ namespace XServerWS
                     }
                     // ep stays null when there are no exception paths, so the service gets no
                     // exception list instead of an empty one.
-                    if (exc.Count>0)
+                    if (exceptionPaths.Count>0)
                     {
-                        ep = exc.ToArray();
+                        ep = exceptionPaths.ToArray();
                     }
                         
                     DateTime t10 = DateTime.Now;
@@ -520,10 +520,10 @@ namespace XServerWS
                     DateTime t11 = DateTime.Now;
                     // Ticks are 100 ns units, so dividing by 10,000,000 gives seconds. For
                     // example, 25,000,000 ticks is 2.5 s.
-                    route.calculationTime = (t11.Ticks - t10.Ticks)/10000000f;
+                    route.calculationTime = (t11.Ticks - t10.Ticks) / (float)TimeSpan.TicksPerSecond;
                     // prepareTime covers the option setup and the whole blocked-area retry loop,
                     // from t0 to t1. It is the same for every route in the list.
-                    route.prepareTime = (t1.Ticks - t0.Ticks) / 10000000f;
+                    route.prepareTime = (t1.Ticks - t0.Ticks) / (float)TimeSpan.TicksPerSecond;
                     list_route.Add(route);
                 }
             return list_route;
@@ -536,13 +536,13 @@ namespace XServerWS
         /// order never matches. Each restriction polyline needs at least three points. Points
         /// exactly on an edge do not count.
         /// </summary>
-        public bool IsRestriction(ExtendedRoute route, List<ExceptionPath> ex,int count)
+        public bool IsRestriction(ExtendedRoute route, List<ExceptionPath> restrictionPaths,int count)
         {
             PlainPoint[] pp = route.route.polygon.lineString.wrappedPoints;
             for (int i = 0; i < count; i++)
             {
-                PlainPoint p1 = ex[i].polyline.lineString.wrappedPoints[0];
-                PlainPoint p2 = ex[i].polyline.lineString.wrappedPoints[2];
+                PlainPoint p1 = restrictionPaths[i].polyline.lineString.wrappedPoints[0];
+                PlainPoint p2 = restrictionPaths[i].polyline.lineString.wrappedPoints[2];
 
                 for (int j = 0; j < pp.Length; j++)
                 {
