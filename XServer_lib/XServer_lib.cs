@@ -38,30 +38,29 @@ namespace XServer_lib
     #region Methods
     public string ConvertXML(string value)
     {
-      string s2 = value;
       // The ampersand must be replaced first. Otherwise the "&" inside the entities added below
       // would be escaped again, turning "<" into "&amp;lt;" instead of "&lt;".
-      if (s2.Contains("&"))
+      if (value.Contains("&"))
       {
-        s2 = s2.Replace("&", "&amp;");
+        value = value.Replace("&", "&amp;");
       }
-      if (s2.Contains("<"))
+      if (value.Contains("<"))
       {
-        s2 = s2.Replace("<", "&lt;");
+        value = value.Replace("<", "&lt;");
       }
-      if (s2.Contains(">"))
+      if (value.Contains(">"))
       {
-        s2 = s2.Replace(">", "&gt;");
+        value = value.Replace(">", "&gt;");
       }
-      if (s2.Contains("\""))
+      if (value.Contains("\""))
       {
-        s2 = s2.Replace("\"", "&quot;");
+        value = value.Replace("\"", "&quot;");
       }
-      if (s2.Contains("'"))
+      if (value.Contains("'"))
       {
-        s2 = s2.Replace("'", "&apos;");
+        value = value.Replace("'", "&apos;");
       }
-      return s2;
+      return value;
     }
     #endregion
 
@@ -277,7 +276,7 @@ namespace XServer_lib
     public string XRoute_CalculateRoute(string routePoints, string routeOptions)
     {
       int maut = 0;
-      int toll = 0;
+      int tollDistance = 0;
 
       RouteOptions xOptions = new RouteOptions(routeOptions);
       XRouteWebReference.WaypointDesc[] xWaypoints = xRoute.GetWayPoints(routePoints, xOptions);
@@ -289,16 +288,16 @@ namespace XServer_lib
       List<MyExtendedRoute> routes = xRoute.CalculateRoute(xWaypoints, xOptions);
       for (int i = 0; i < routes.Count; ++i)
       {
-        XRouteWebReference.ExtendedRoute xRouteParams = routes[i].route;
+        XRouteWebReference.ExtendedRoute xExtendedRoute = routes[i].route;
 
         // Sums the toll price over all countries for the route-level "toll" attribute. When tolls
         // are not requested, maut stays 0 for the first route.
         if (xOptions.calculateMaut == true)
         {
           maut = 0;
-          for (int j = 0; j < xRouteParams.wrappedCountryInfos.Length; ++j)
+          for (int j = 0; j < xExtendedRoute.wrappedCountryInfos.Length; ++j)
           {
-            XRouteWebReference.CountryInfo xCountryInfo = xRouteParams.wrappedCountryInfos[j];
+            XRouteWebReference.CountryInfo xCountryInfo = xExtendedRoute.wrappedCountryInfos[j];
             for (int k = 0; k < xCountryInfo.wrappedTollCostInfos.Length; ++k)
             {
               maut += xCountryInfo.wrappedTollCostInfos[k].tollPrice;
@@ -312,7 +311,7 @@ namespace XServer_lib
         XmlAttribute nAttr;
 
         nAttr = xmlDoc.CreateAttribute("time");
-        nAttr.Value = xRouteParams.route.info.time.ToString();
+        nAttr.Value = xExtendedRoute.route.info.time.ToString();
         route.Attributes.Append(nAttr);
 
         nAttr = xmlDoc.CreateAttribute("toll");
@@ -320,11 +319,11 @@ namespace XServer_lib
         route.Attributes.Append(nAttr);
 
         nAttr = xmlDoc.CreateAttribute("cost");
-        nAttr.Value = xRouteParams.route.info.cost.ToString();
+        nAttr.Value = xExtendedRoute.route.info.cost.ToString();
         route.Attributes.Append(nAttr);
 
         nAttr = xmlDoc.CreateAttribute("distance");
-        nAttr.Value = xRouteParams.route.info.distance.ToString();
+        nAttr.Value = xExtendedRoute.route.info.distance.ToString();
         route.Attributes.Append(nAttr);
 
         nAttr = xmlDoc.CreateAttribute("calculationTime");
@@ -337,7 +336,7 @@ namespace XServer_lib
         route.Attributes.Append(nAttr);
 
         // When the service returns no bounding rectangle, the box is written as all zeros.
-        if (xRouteParams.route.totalRectangle == null)
+        if (xExtendedRoute.route.totalRectangle == null)
         {
           nAttr = xmlDoc.CreateAttribute("left");
           nAttr.Value = "0";
@@ -359,52 +358,52 @@ namespace XServer_lib
           nAttr = xmlDoc.CreateAttribute("left");
           // leftBottom gives left and bottom, and rightTop gives top and right. Values are rounded
           // to whole Mercator units.
-          nAttr.Value = Math.Round(xRouteParams.route.totalRectangle.leftBottom.point.x).ToString();
+          nAttr.Value = Math.Round(xExtendedRoute.route.totalRectangle.leftBottom.point.x).ToString();
           route.Attributes.Append(nAttr);
 
           nAttr = xmlDoc.CreateAttribute("top");
-          nAttr.Value = Math.Round(xRouteParams.route.totalRectangle.rightTop.point.y).ToString();
+          nAttr.Value = Math.Round(xExtendedRoute.route.totalRectangle.rightTop.point.y).ToString();
           route.Attributes.Append(nAttr);
 
           nAttr = xmlDoc.CreateAttribute("right");
-          nAttr.Value = Math.Round(xRouteParams.route.totalRectangle.rightTop.point.x).ToString();
+          nAttr.Value = Math.Round(xExtendedRoute.route.totalRectangle.rightTop.point.x).ToString();
           route.Attributes.Append(nAttr);
 
           nAttr = xmlDoc.CreateAttribute("bottom");
-          nAttr.Value = Math.Round(xRouteParams.route.totalRectangle.leftBottom.point.y).ToString();
+          nAttr.Value = Math.Round(xExtendedRoute.route.totalRectangle.leftBottom.point.y).ToString();
         }
         // Appends whichever "bottom" attribute was created in the branch above. Both branches
         // leave it unappended, so removing this line would drop "bottom" from every route.
         route.Attributes.Append(nAttr);
 
-        routePolygonList.Add(xRouteParams.route.polygon);
+        routePolygonList.Add(xExtendedRoute.route.polygon);
 
         DateTime st = DateTime.Now;
 
 
         List<XmlElement> elementList = new List<XmlElement>();
 
-        if (xOptions.routeDetails == true && xRouteParams.route.wrappedManoeuvres != null)
+        if (xOptions.routeDetails == true && xExtendedRoute.route.wrappedManoeuvres != null)
         {
-          for (int j = 0; j < xRouteParams.route.wrappedManoeuvres.Length; ++j)
+          for (int j = 0; j < xExtendedRoute.route.wrappedManoeuvres.Length; ++j)
           {
-            XRouteWebReference.RouteManoeuvre manoeuvre = xRouteParams.route.wrappedManoeuvres[j];
+            XRouteWebReference.RouteManoeuvre manoeuvre = xExtendedRoute.route.wrappedManoeuvres[j];
             string street = "";
             // A streetNameIdx of -1 means the segment has no street name, so "street" stays empty.
-            if (xRouteParams.route.wrappedSegments[manoeuvre.routeListSegmentIdx].streetNameIdx != -1)
+            if (xExtendedRoute.route.wrappedSegments[manoeuvre.routeListSegmentIdx].streetNameIdx != -1)
             {
-              street = xRouteParams.route.wrappedTexts[xRouteParams.route.wrappedSegments[manoeuvre.routeListSegmentIdx].streetNameIdx].ToString();
+              street = xExtendedRoute.route.wrappedTexts[xExtendedRoute.route.wrappedSegments[manoeuvre.routeListSegmentIdx].streetNameIdx].ToString();
             }
 
             XmlElement routeDetail = xmlDoc.CreateElement("detail");
             route.AppendChild(routeDetail);
 
             nAttr = xmlDoc.CreateAttribute("time");
-            nAttr.Value = xRouteParams.route.wrappedSegments[manoeuvre.routeListSegmentIdx].accTime.ToString();
+            nAttr.Value = xExtendedRoute.route.wrappedSegments[manoeuvre.routeListSegmentIdx].accTime.ToString();
             routeDetail.Attributes.Append(nAttr);
 
             nAttr = xmlDoc.CreateAttribute("distance");
-            nAttr.Value = xRouteParams.route.wrappedSegments[manoeuvre.routeListSegmentIdx].accDist.ToString();
+            nAttr.Value = xExtendedRoute.route.wrappedSegments[manoeuvre.routeListSegmentIdx].accDist.ToString();
             routeDetail.Attributes.Append(nAttr);
 
             nAttr = xmlDoc.CreateAttribute("desc");
@@ -416,12 +415,12 @@ namespace XServer_lib
             routeDetail.Attributes.Append(nAttr);
 
             // Each manoeuvre takes its position from the first polygon point of its segment.
-            double x = Math.Round((double)xRouteParams.route.polygon.lineString.wrappedPoints[xRouteParams.route.wrappedSegments[manoeuvre.routeListSegmentIdx].firstPolyIdx].x);
+            double x = Math.Round(xExtendedRoute.route.polygon.lineString.wrappedPoints[xExtendedRoute.route.wrappedSegments[manoeuvre.routeListSegmentIdx].firstPolyIdx].x);
             nAttr = xmlDoc.CreateAttribute("x");
             nAttr.Value = x.ToString();
             routeDetail.Attributes.Append(nAttr);
 
-            double y = Math.Round((double)xRouteParams.route.polygon.lineString.wrappedPoints[xRouteParams.route.wrappedSegments[manoeuvre.routeListSegmentIdx].firstPolyIdx].y);
+            double y = Math.Round(xExtendedRoute.route.polygon.lineString.wrappedPoints[xExtendedRoute.route.wrappedSegments[manoeuvre.routeListSegmentIdx].firstPolyIdx].y);
             nAttr = xmlDoc.CreateAttribute("y");
             nAttr.Value = y.ToString();
             routeDetail.Attributes.Append(nAttr);
@@ -446,15 +445,15 @@ namespace XServer_lib
 
             // The transform returns integer degrees scaled by 100000. For example, 1950000 becomes
             // 19.5.
-            double g_x = xOut / 100000.0;
-            double g_y = yOut / 100000.0;
+            double lon = xOut / 100000.0;
+            double lat = yOut / 100000.0;
 
             nAttr = xmlDoc.CreateAttribute("lon");
-            nAttr.Value = g_x.ToString("R");
+            nAttr.Value = lon.ToString("R");
             routeDetail.Attributes.Append(nAttr);
 
             nAttr = xmlDoc.CreateAttribute("lat");
-            nAttr.Value = g_y.ToString("R");
+            nAttr.Value = lat.ToString("R");
             routeDetail.Attributes.Append(nAttr);
 
 
@@ -463,7 +462,7 @@ namespace XServer_lib
             // Vias and the final manoeuvre (the destination) get priority 1 and are also collected
             // for <point> output. Other manoeuvres get 0 for the STANDARD detail level and 2 for
             // anything else.
-            if (manoeuvre.viaIdx >= 0 || j + 1 == xRouteParams.route.wrappedManoeuvres.Length) //[via] & [destination]
+            if (manoeuvre.viaIdx >= 0 || j + 1 == xExtendedRoute.route.wrappedManoeuvres.Length) //[via] & [destination]
             {
               nAttr.Value = "1";
               elementList.Add(routeDetail);
@@ -488,14 +487,14 @@ namespace XServer_lib
         // attribute appended at the end of that loop.
         foreach (XmlElement element in elementList)
         {
-          XmlElement routeDetail = xmlDoc.CreateElement("point");
-          route.AppendChild(routeDetail);
+          XmlElement routePoint = xmlDoc.CreateElement("point");
+          route.AppendChild(routePoint);
 
           foreach (XmlAttribute attr in element.Attributes)
           {
             XmlAttribute nAttr2 = xmlDoc.CreateAttribute(attr.Name);
             nAttr2.Value = attr.Value;
-            routeDetail.Attributes.Append(nAttr2);
+            routePoint.Attributes.Append(nAttr2);
           }
         }
 
@@ -518,10 +517,10 @@ namespace XServer_lib
             // Both sums are reset for every country, so each <maut> element holds only that
             // country's distance and price. After the loop, maut holds the last country's value.
             maut = 0;
-            toll = 0;
+            tollDistance = 0;
             for (int k = 0; k < xCountryInfo.wrappedTollCostInfos.Length; ++k)
             {
-              toll += xCountryInfo.wrappedTollCostInfos[k].tollDistance;
+              tollDistance += xCountryInfo.wrappedTollCostInfos[k].tollDistance;
               maut += xCountryInfo.wrappedTollCostInfos[k].tollPrice;
             }
 
@@ -541,7 +540,7 @@ namespace XServer_lib
             routeMaut.Attributes.Append(nAttr);
 
             nAttr = xmlDoc.CreateAttribute("tollDistance");
-            nAttr.Value = toll.ToString();
+            nAttr.Value = tollDistance.ToString();
             routeMaut.Attributes.Append(nAttr);
 
             nAttr = xmlDoc.CreateAttribute("tollPrice");
@@ -591,9 +590,7 @@ namespace XServer_lib
       {
 
       }
-      string res = xmlDoc.InnerXml;
-      xmlDoc = null;
-      return res;
+      return xmlDoc.InnerXml;
     }
     #endregion
 
