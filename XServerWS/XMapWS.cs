@@ -310,7 +310,7 @@ namespace XServerWS
         public void CreateRouteLayer(RectDouble rectangle)
         {
             int total = 0;
-            List<XMapWebReference.Lines> Lines = new List<XMapWebReference.Lines>();
+            List<XMapWebReference.Lines> layerLines = new List<XMapWebReference.Lines>();
             for (int k = 0; k < routeLines.Count; k++)
             {
                 // Assumes routeShow has an entry for every route line, which ShowRoute guarantees.
@@ -346,9 +346,8 @@ namespace XServerWS
                     // that never passes through the rectangle is skipped.
                     if (parts.Count > 0)
                     {
-                        //Lines
                         XMapWebReference.Lines xlines = new XMapWebReference.Lines();
-                        Lines.Add(xlines);
+                        layerLines.Add(xlines);
                         xlines.wrappedLines = new XMapWebReference.LineString[parts.Count];
                         for (int p = 0; p < parts.Count; p++)
                         {
@@ -384,7 +383,7 @@ namespace XServerWS
             routeLayer.visible = true;
             // When no point falls inside the rectangle, wrappedLines stays null and the layer
             // draws nothing.
-            if (total > 0) routeLayer.wrappedLines = Lines.ToArray();
+            if (total > 0) routeLayer.wrappedLines = layerLines.ToArray();
             routeLayer.drawPriority = 100;
             routeLayer.centerObjects = false;
         }
