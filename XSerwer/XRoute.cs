@@ -54,7 +54,7 @@ namespace XSerwer
         /// The input must have a TRASA root. Each child becomes one waypoint in document order.
         /// Without TRASA, trasa is null, and the exception reaches CalculateRoute's catch.
         /// </summary>
-        private WaypointDesc[] FillWaypoins(string waypoints)
+        private WaypointDesc[] FillWaypoints(string waypoints)
         {
             XmlDocument xmldoc = new XmlDocument();
             // With no resolver, loading never fetches external DTDs or entities.
@@ -80,9 +80,8 @@ namespace XSerwer
                 if (trasa.ChildNodes[i].Attributes["Y"] != null)
                     result[i].wrappedCoords[0].point.y = Convert.ToDouble(trasa.ChildNodes[i].Attributes["Y"].Value.ToString(), System.Globalization.CultureInfo.InvariantCulture);
 
-                // Every waypoint gets the same fixed linking mode. The string must match a
-                // LinkType member name, or Enum.Parse throws.
-                result[i].linkType = (LinkType)(Enum.Parse(typeof(LinkType), "AUTO_LINKING"));
+                // Every waypoint gets the same fixed linking mode.
+                result[i].linkType = LinkType.AUTO_LINKING;
             }
             return result;
         }
@@ -290,18 +289,18 @@ namespace XSerwer
         /// </summary>
         private ResultListOptions FillResultListOption(string param)
         {
-            ResultListOptions resulttListOptions = new ResultListOptions();
-            resulttListOptions.binaryPathDesc = true;
-            resulttListOptions.nodes = true;
-            resulttListOptions.polygon = true;
-            resulttListOptions.totalRectangle = true;
-            resulttListOptions.segments = true;
-            resulttListOptions.texts = true;
-            resulttListOptions.manoeuvres = true;
-            resulttListOptions.segmentAttributes = true;
-            resulttListOptions.extSegments = true;
-            resulttListOptions.detailLevel = (DetailLevel)(Enum.Parse(typeof(DetailLevel), "STANDARD"));
-            return resulttListOptions;
+            ResultListOptions resultListOptions = new ResultListOptions();
+            resultListOptions.binaryPathDesc = true;
+            resultListOptions.nodes = true;
+            resultListOptions.polygon = true;
+            resultListOptions.totalRectangle = true;
+            resultListOptions.segments = true;
+            resultListOptions.texts = true;
+            resultListOptions.manoeuvres = true;
+            resultListOptions.segmentAttributes = true;
+            resultListOptions.extSegments = true;
+            resultListOptions.detailLevel = DetailLevel.STANDARD;
+            return resultListOptions;
         }
 
         /// <summary>
@@ -358,7 +357,7 @@ namespace XSerwer
 
             try
             {
-                WaypointDesc[] wps = FillWaypoins(wayPoints);
+                WaypointDesc[] wps = FillWaypoints(wayPoints);
                 List<RoutingOption> param = FillRoutingOption(options);
                 ExceptionPath[] exceptionPath = FillExceptionPath(options);
                 ResultListOptions resultListOptions = FillResultListOption(options);
